@@ -32,6 +32,11 @@ public static class Program {
 
 		Load<bact_to_menu> (scene).SendMessage ("OnMouseDown");
 		Console.WriteLine ("timeScale " + Time.timeScale + ", level " + Application.loadedLevelName);
+
+		// The UI button's call, from the level the back button sits on.
+		Application.LoadLevel ("level_selection");
+		Load<backScript> (scene).Back ();
+		Console.WriteLine ("after Back, level " + Application.loadedLevelName);
 	}
 
 	static T Load<T> (Dictionary<string, object> scene, GameObject owner = null) where T : MonoBehaviour, new () {

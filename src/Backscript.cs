@@ -21,5 +21,6 @@ public class backScript : MonoBehaviour
 
     public void  Back()
     {
+        Application.LoadLevel("main_menu");
     }
 }

@@ -33,6 +33,11 @@ public class JobTests {
 	}
 
 	[Fact]
+	public void BackButton () {
+		Assert.Equal ("after Back, level main_menu", Run ("1")[4]);
+	}
+
+	[Fact]
 	public void NoBusActive () {
 		var lines = Run ();
 		Assert.Equal ("selectedbus , level level_selection", lines[0]);
