@@ -39,7 +39,7 @@ public class FollowTarget : MonoBehaviour
     void Update()
     {
         // Needs a NavMeshAgent on this object; re-set every frame so a moving door is tracked.
-        GetComponent<UnityEngine.NavMeshAgent>().destination = my_player.position;
+        GetComponent<NavMeshAgent>().destination = my_player.position;
 
     }
 }
